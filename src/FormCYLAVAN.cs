@@ -43,7 +43,7 @@ namespace DiversityCollection_CYLAVAN
         {
             get
             {
-                return CYLAVAN.ExportDirectory + "\\" + "Export";
+                return System.IO.Path.Combine(CYLAVAN.ExportDirectory, "Export");
             }
         }
 
@@ -616,7 +616,7 @@ namespace DiversityCollection_CYLAVAN
         {
             // There is one SQLite file per source table, named CYLAVAN_<table>.sqlite, in the export
             // folder.
-            string Path = this.ExportFolderPath + @"\CYLAVAN_" + TableName + ".sqlite";
+            string Path = System.IO.Path.Combine(this.ExportFolderPath, "CYLAVAN_" + TableName + ".sqlite");
 
             Database DB = new Database(Path);
             using (Microsoft.Data.Sqlite.SqliteConnection conn = new Microsoft.Data.Sqlite.SqliteConnection("Data Source=" + Path))

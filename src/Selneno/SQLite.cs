@@ -56,7 +56,7 @@ namespace DiversityCollection_CYLAVAN.Selneno
                         {
                             // Reading SQLiteDatabaseDirectory creates the export folder if needed,
                             // so the file can be opened or created inside it.
-                            string DatabasePwd = SQLiteDatabaseDirectory + "\\" + "sqlite" + ".db";
+                            string DatabasePwd = Path.Combine(SQLiteDatabaseDirectory, "sqlite" + ".db");
                             using (var SQLiteConnection = new SqliteConnection("Data Source=" + DatabasePwd))
                             {
                                 SQLiteConnection.Open();
