@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -48,8 +47,7 @@ namespace DiversityCollection_CYLAVAN.Hugo
             }
             // Hugo writes its pages to lower-case paths
             string page = ManualSite + this._HelpProvider.GetHelpKeyword(control).ToLower() + "/index.html";
-            // UseShellExecute is needed so that the link opens in the default browser.
-            Process.Start(new ProcessStartInfo(page) { UseShellExecute = true });
+            Shell.Open(page);
             e.Handled = true;
         }
     }

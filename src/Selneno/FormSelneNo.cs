@@ -190,7 +190,7 @@ namespace DiversityCollection_CYLAVAN.Selneno
                 try
                 {
                     // Opens the chosen file with the program associated with its file type.
-                    System.Diagnostics.Process.Start(new ProcessStartInfo(openFileDialog.FileName) { UseShellExecute = true });
+                    Shell.Open(openFileDialog.FileName);
                 }
                 catch (Exception ex)
                 {
@@ -203,20 +203,20 @@ namespace DiversityCollection_CYLAVAN.Selneno
         {
 
             string Table = this.comboBoxCylavanArtenTransferVonTNT.Text;
-            this.ShowDetails(Table);
+            this.ShowDetails(Table, (int)this.numericUpDownCylavanArtenTransferVonTNT.Value);
 
         }
 
         private void buttonCylavanSelneno_Click(object sender, EventArgs e)
         {
             string Table = this.comboBoxCylavanSelneno.Text;
-            this.ShowDetails(Table);
+            this.ShowDetails(Table, (int)this.numericUpDownCylavanSelneno.Value);
         }
 
         private void buttonSelnenoTargetTables_Click(object sender, EventArgs e)
         {
             string Table = this.comboBoxSelnenoTargetTables.Text;
-            this.ShowDetails(Table);
+            this.ShowDetails(Table, (int)this.numericUpDownSelnenoTargetTables.Value);
 
         }
 
@@ -224,7 +224,8 @@ namespace DiversityCollection_CYLAVAN.Selneno
         /// Anzeige des Inhalts ausgewählter Tabelle in Dataview
         /// </summary>
         /// <param name="Table">Die Tabelle</param>
-        private void ShowDetails(string Table)
+        /// <param name="TopCount">Die Anzahl der Zeilen</param>
+        private void ShowDetails(string Table, int TopCount)
         {
             if (Table.Length == 0)
             {
@@ -232,7 +233,6 @@ namespace DiversityCollection_CYLAVAN.Selneno
                 return;
             }
             Cursor = Cursors.WaitCursor;
-            int TopCount = (int)this.numericUpDownCylavanArtenTransferVonTNT.Value;
             System.Data.DataTable dataTable = DTN.TableContent(Table, TopCount);
             DiversityCollection_CYLAVAN.FormTableContent FTC = new DiversityCollection_CYLAVAN.FormTableContent(
                 Table, "First " + TopCount.ToString() + " datasets of " + DTN.TableCount(Table).ToString() + " in " + Table, dataTable, false);

@@ -33,7 +33,9 @@ static class Program
             using var connection = new SqliteConnection("Data Source=" + Path.Combine(dataDirectory, name + ".db"));
             connection.Open();
             using var command = connection.CreateCommand();
-            command.CommandText = "PRAGMA journal_mode=WAL;" + File.ReadAllText(seed);
+            command.CommandText = "PRAGMA journal_mode=WAL;";
+            command.ExecuteNonQuery();
+            command.CommandText = File.ReadAllText(seed);
             command.ExecuteNonQuery();
             databases.Add(name);
         }

@@ -408,8 +408,7 @@ sealed class TdsSession
 CREATE TEMP TABLE ""INFORMATION_SCHEMA.COLUMNS"" AS
 SELECT m.name AS TABLE_NAME, p.name AS COLUMN_NAME, p.cid + 1 AS ORDINAL_POSITION,
   lower(trim(CASE WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE p.type END)) AS DATA_TYPE,
-  CASE WHEN instr(p.type, '(') = 0 THEN NULL WHEN p.type LIKE '%(max)%' THEN -1
-    ELSE CAST(substr(p.type, instr(p.type, '(') + 1) AS int) END AS CHARACTER_MAXIMUM_LENGTH
+  CASE WHEN instr(p.type, '(') > 0 THEN CAST(substr(p.type, instr(p.type, '(') + 1) AS int) END AS CHARACTER_MAXIMUM_LENGTH
 FROM main.sqlite_master m, pragma_table_info(m.name, 'main') p WHERE m.type = 'table' ORDER BY m.name, p.cid;";
 
     /// <summary>The tables of all databases of the connection.</summary>
