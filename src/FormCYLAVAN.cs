@@ -89,7 +89,9 @@ namespace DiversityCollection_CYLAVAN
             {
                 // The constructor cannot await, so the counts load in the background and the form
                 // can show before the queries finish. Errors are logged inside LoadDataAsync.
-                _ = Task.Run(() => LoadDataAsync());
+                // They start once the form is loaded, when the labels have the window handles
+                // that Invoke needs.
+                this.Load += (sender, e) => Task.Run(() => LoadDataAsync());
             }
             else
             {

@@ -20,7 +20,8 @@ namespace DiversityCollection_CYLAVAN.Selneno
             InitializeComponent();
             // Overrides the designer setting, which disables maximizing.
             this.MaximizeBox = true;
-            this.initArten();
+            // The counts are shown through Invoke, which needs the labels' window handles.
+            this.Load += (sender, e) => this.initArten();
             this.KeyPreview = true;
         }
 

@@ -65,6 +65,10 @@ sealed class TdsSession
                 }
             }
         }
+        catch (Exception ex) when (ex is not IOException)
+        {
+            Console.Error.WriteLine("connection closed: " + ex);
+        }
         catch (IOException)
         {
         }
@@ -302,6 +306,11 @@ sealed class TdsSession
                     text.Write(reader.ReadBytes((int)chunk));
                 }
                 return Encoding.Unicode.GetString(text.ToArray());
+            case 0x63: // NTEXT, as a long statement comes
+                reader.ReadInt32();
+                reader.ReadBytes(5);
+                int textLength = reader.ReadInt32();
+                return textLength < 0 ? DBNull.Value : Encoding.Unicode.GetString(reader.ReadBytes(textLength));
             default:
                 throw new NotSupportedException("parameter type 0x" + type.ToString("X2"));
         }
