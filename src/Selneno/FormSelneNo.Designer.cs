@@ -249,7 +249,7 @@ namespace DiversityCollection_CYLAVAN.Selneno
             // 
             // comboBoxExportTable
             // 
-            this.comboBoxExportTable.Dock = System.Windows.Forms.DockStyle.Right;
+            this.comboBoxExportTable.Dock = System.Windows.Forms.DockStyle.Fill;
             this.comboBoxExportTable.DropDownWidth = 200;
             this.comboBoxExportTable.FormattingEnabled = true;
             this.helpProvider.SetHelpKeyword(this.comboBoxExportTable, "selneno_cylavan_schritt-5");
