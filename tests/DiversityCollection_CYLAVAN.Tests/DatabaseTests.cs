@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using DiversityCollection_CYLAVAN.SqlLite;
-using Microsoft.Data.Sqlite;
 using Xunit;
 
 namespace DiversityCollection_CYLAVAN.Tests
@@ -23,30 +22,13 @@ namespace DiversityCollection_CYLAVAN.Tests
             return new Database(path);
         }
 
-        static List<string> Read(string path, string sql)
-        {
-            List<string> values = new List<string>();
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + path))
-            {
-                connection.Open();
-                using (SqliteDataReader reader = new SqliteCommand(sql, connection).ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        values.Add(reader.GetValue(0).ToString());
-                    }
-                }
-            }
-            return values;
-        }
-
         [Fact]
         public void ASecondAddTableReplacesTheFirst()
         {
             Database database = NewDatabase(out string path);
             Assert.True(database.AddTable("NACHWEIS_01", new Dictionary<string, string>() { { "a", "int" }, { "b", "nvarchar (50)" } }));
             Assert.True(database.AddTable("NACHWEIS_01", new Dictionary<string, string>() { { "c", "text" } }));
-            Assert.Equal(new[] { "c" }, Read(path, "SELECT name FROM pragma_table_info('NACHWEIS_01')"));
+            Assert.Equal(new[] { "c" }, Ui.ReadSQLite(path, "SELECT name FROM pragma_table_info('NACHWEIS_01')"));
         }
 
         [Fact]
@@ -64,7 +46,7 @@ namespace DiversityCollection_CYLAVAN.Tests
             string result = "";
             database.InsertData(rows, 2, this, ref result);
             Assert.Equal("", result);
-            Assert.Equal(new[] { "1:Art 1", "2:Art 2", "3:", "4:Art 4", "5:Art 5" }, Read(path, "SELECT id || ':' || ifnull(name, '') FROM T_01 ORDER BY id"));
+            Assert.Equal(new[] { "1:Art 1", "2:Art 2", "3:", "4:Art 4", "5:Art 5" }, Ui.ReadSQLite(path, "SELECT id || ':' || ifnull(name, '') FROM T_01 ORDER BY id"));
             Assert.Equal(5, this._Max);
             Assert.Equal(new[] { 1, 2, 3, 4, 5 }, this._Progress);
         }

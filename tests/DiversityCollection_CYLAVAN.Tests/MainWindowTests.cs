@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Microsoft.Data.Sqlite;
 using Xunit;
 
 namespace DiversityCollection_CYLAVAN.Tests
@@ -25,23 +24,6 @@ namespace DiversityCollection_CYLAVAN.Tests
         static DataTable Grid(FormCYLAVAN main, string grid)
         {
             return (DataTable)Ui.Get<DataGridView>(main, grid).DataSource;
-        }
-
-        static List<string> Read(string path, string sql)
-        {
-            List<string> values = new List<string>();
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + path))
-            {
-                connection.Open();
-                using (SqliteDataReader reader = new SqliteCommand(sql, connection).ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        values.Add(reader.GetValue(0).ToString());
-                    }
-                }
-            }
-            return values;
         }
 
         [Fact]
@@ -148,9 +130,9 @@ namespace DiversityCollection_CYLAVAN.Tests
             foreach (string table in new[] { "NACHWEIS", "FUNDORT" })
             {
                 string file = Path.Combine(folder, "CYLAVAN_" + table + ".sqlite");
-                Assert.Equal(Ui.Count(table).ToString(), Read(file, "SELECT count(*) FROM " + table + "_01").Single());
+                Assert.Equal(Ui.Count(table).ToString(), Ui.ReadSQLite(file, "SELECT count(*) FROM " + table + "_01").Single());
                 Assert.Equal(Ui.Query("SELECT * FROM " + table).Columns.Cast<DataColumn>().Select(c => c.ColumnName),
-                    Read(file, "SELECT name FROM pragma_table_info('" + table + "_01')"));
+                    Ui.ReadSQLite(file, "SELECT name FROM pragma_table_info('" + table + "_01')"));
             }
         }
 
@@ -177,7 +159,7 @@ namespace DiversityCollection_CYLAVAN.Tests
             Assert.Equal(expected, shown);
             string file = Path.Combine(CYLAVAN.ExportDirectory, "Export", "CYLAVAN_TK25.sqlite");
             Assert.Equal(new[] { "Data exported to " + file }, Ui.Messages);
-            Assert.Equal(expected, Read(file, "SELECT tk || ': ' || Fundorte || ' ' || Nachweise || ' ' || Arten FROM TK25 ORDER BY tk"));
+            Assert.Equal(expected, Ui.ReadSQLite(file, "SELECT tk || ': ' || Fundorte || ' ' || Nachweise || ' ' || Arten FROM TK25 ORDER BY tk"));
         }
 
         [Fact]

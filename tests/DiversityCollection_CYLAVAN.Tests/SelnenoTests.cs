@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DiversityCollection_CYLAVAN.Selneno;
-using Microsoft.Data.Sqlite;
 using Xunit;
 
 namespace DiversityCollection_CYLAVAN.Tests
@@ -119,26 +118,9 @@ namespace DiversityCollection_CYLAVAN.Tests
             });
             int rows = Ui.Count("Selneno");
             Assert.Equal(new[] { "Please select a table", rows + " rows exported", rows + " rows exported" }, Ui.Messages);
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + file))
-            {
-                connection.Open();
-                Assert.Equal((long)rows, new SqliteCommand("SELECT count(*) FROM Selneno", connection).ExecuteScalar());
-                Assert.Equal(Ui.Query("SELECT Art_ID, Gattung, CAST(saP AS int) FROM Selneno ORDER BY ID").Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)),
-                    Read(new SqliteCommand("SELECT Art_ID, Gattung, saP FROM Selneno ORDER BY ID", connection)));
-            }
-        }
-
-        static IEnumerable<string> Read(SqliteCommand command)
-        {
-            List<string> rows = new List<string>();
-            using (SqliteDataReader reader = command.ExecuteReader())
-            {
-                while (reader.Read())
-                {
-                    rows.Add(string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(reader.GetValue)));
-                }
-            }
-            return rows;
+            Assert.Equal(new[] { rows.ToString() }, Ui.ReadSQLite(file, "SELECT count(*) FROM Selneno"));
+            Assert.Equal(Ui.Query("SELECT Art_ID, Gattung, CAST(saP AS int) FROM Selneno ORDER BY ID").Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)),
+                Ui.ReadSQLite(file, "SELECT Art_ID, Gattung, saP FROM Selneno ORDER BY ID"));
         }
 
         [Fact]

@@ -10,6 +10,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using Microsoft.Data.Sqlite;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -158,6 +159,24 @@ namespace DiversityCollection_CYLAVAN.Tests
         public static int Count(string table)
         {
             return Convert.ToInt32(Query("SELECT COUNT(*) FROM " + table).Rows[0][0]);
+        }
+
+        /// <summary>The rows of a query on an exported SQLite file, their values joined by |.</summary>
+        public static List<string> ReadSQLite(string path, string sql)
+        {
+            List<string> rows = new List<string>();
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + path))
+            {
+                connection.Open();
+                using (SqliteDataReader reader = new SqliteCommand(sql, connection).ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        rows.Add(string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(reader.GetValue)));
+                    }
+                }
+            }
+            return rows;
         }
 
         /// <summary>
