@@ -148,13 +148,14 @@ namespace DiversityCollection_CYLAVAN.Tests
                 return g.Key + ": " + g.Count() + " " + found.Count + " " + found.Select(n => n[1]).Distinct().Count();
             }).ToList();
             List<string> shown = null;
-            Ui.Run(() =>
+            Ui.Run(() => Ui.Click(Open(), "buttonTK25"), dialog =>
             {
-                FormTK25 tk25 = new FormTK25();
-                tk25.Show();
-                shown = ((DataTable)Ui.Get<DataGridView>(tk25, "dataGridViewTK25").DataSource).Rows.Cast<DataRow>()
-                    .Select(r => r["tk"] + ": " + r["Fundorte"] + " " + r["Nachweise"] + " " + r["Arten"]).ToList();
-                Ui.Click(tk25, "buttonExport");
+                if (dialog is FormTK25 tk25 && shown == null)
+                {
+                    shown = ((DataTable)Ui.Get<DataGridView>(tk25, "dataGridViewTK25").DataSource).Rows.Cast<DataRow>()
+                        .Select(r => r["tk"] + ": " + r["Fundorte"] + " " + r["Nachweise"] + " " + r["Arten"]).ToList();
+                    tk25.BeginInvoke((MethodInvoker)(() => { Ui.Click(tk25, "buttonExport"); tk25.Close(); }));
+                }
             });
             Assert.Equal(expected, shown);
             string file = Path.Combine(CYLAVAN.ExportDirectory, "Export", "CYLAVAN_TK25.sqlite");
