@@ -11,7 +11,6 @@ sealed class TdsSession
     const byte Batch = 0x01, Rpc = 0x03, Reply = 0x04, Attention = 0x06, Login7 = 0x10, PreLogin = 0x12;
     const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10, DoneAttention = 0x20;
     const ushort CurCmdSelect = 0xC1;
-    static readonly DateTime Epoch = new DateTime(1900, 1, 1);
 
     readonly Server _server;
     readonly TcpClient _client;
@@ -277,7 +276,7 @@ sealed class TdsSession
                 }
                 if (type == 0x6F)
                 {
-                    DateTime date = Epoch.AddDays(BitConverter.ToInt32(bytes, 0)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(bytes, 4) / 0.3));
+                    DateTime date = Tokens.Epoch.AddDays(BitConverter.ToInt32(bytes, 0)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(bytes, 4) / 0.3));
                     return Tokens.DateText(date);
                 }
                 long value = 0;
@@ -487,6 +486,8 @@ sealed class Tokens
     readonly BinaryWriter _writer;
     // Latin1_General_CI_AS, as SQL Server reports it for a default installation
     public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+    // Day 0 of DATETIME
+    public static readonly DateTime Epoch = new DateTime(1900, 1, 1);
 
     public Tokens() => _writer = new BinaryWriter(_data, Encoding.Unicode);
 
@@ -613,7 +614,7 @@ sealed class Tokens
                 break;
             case "datetime":
                 DateTime date = DateTime.Parse((string)value, CultureInfo.InvariantCulture);
-                _writer.Write((date.Date - new DateTime(1900, 1, 1)).Days);
+                _writer.Write((date.Date - Epoch).Days);
                 _writer.Write((uint)Math.Round(date.TimeOfDay.TotalMilliseconds * 0.3));
                 break;
             default:
