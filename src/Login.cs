@@ -33,7 +33,8 @@ namespace DiversityCollection_CYLAVAN
                 try
                 {
                     // These are stored before the probe because the SqlCredentials property builds
-                    // the credential from them.
+                    // the credential from them; the credential of an earlier attempt is dropped.
+                    _SqlCredentials = null;
                     _PW = PW;
                     _User = User;
                     Properties.Settings.Default.User = User;
@@ -61,6 +62,7 @@ namespace DiversityCollection_CYLAVAN
                             }
                             catch (Exception ex)
                             {
+                                _Connection = null;
                             }
                         }
                     }
@@ -134,8 +136,8 @@ namespace DiversityCollection_CYLAVAN
         {
             get
             {
-                // The credential is built only once. After that _PW is null, so it cannot be built
-                // again from the password.
+                // The credential is built only once per login attempt. After that _PW is null, so
+                // it cannot be built again from the password.
                 if (_SqlCredentials == null && _User != null && _PW != null)
                 {
                     SecureString pw = new SecureString();
@@ -178,6 +180,7 @@ namespace DiversityCollection_CYLAVAN
                     _Connection.Close();
                 }
                 _Connection.Dispose();
+                _Connection = null;
             }
         }
     }

@@ -50,16 +50,21 @@ namespace DiversityCollection_CYLAVAN.Tests
                     {
                         Enter(login, "falsch");
                     }
-                    else if (Ui.Messages.Count == 1)
+                    else if (Ui.Messages.Count == 1 && !stayed)
                     {
+                        // The right password in the same dialog then opens the session.
                         stayed = true;
+                        Enter(login, Ui.Password);
+                    }
+                    else if (Ui.Messages.Count > 1)
+                    {
                         login.BeginInvoke((MethodInvoker)(() => Ui.Click(login, "buttonCancel")));
                     }
                 }
             });
             Assert.Equal(new[] { "Anmeldung fehlgeschlagen" }, Ui.Messages);
             Assert.True(stayed);
-            Assert.Null(Login.SqlConnection);
+            Assert.NotNull(Login.SqlConnection);
         }
 
         [Fact]

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -166,13 +165,17 @@ namespace DiversityCollection_CYLAVAN.Tests
         [Fact]
         public void ClosingSavesTheUserAndEndsTheSession()
         {
+            System.Data.SqlClient.SqlConnection session = null;
             Ui.Run(() =>
             {
                 FormCYLAVAN main = Open();
+                session = Login.Connection;
                 main.Close();
             });
-            object connection = typeof(Login).GetField("_Connection", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            Assert.Equal(ConnectionState.Closed, ((System.Data.SqlClient.SqlConnection)connection).State);
+            Assert.Equal(ConnectionState.Closed, session.State);
+            // The next login opens a new session.
+            Assert.True(Login.LoginIsValid(Ui.User, Ui.Password));
+            Assert.Equal(ConnectionState.Open, Login.Connection.State);
             var settings = (System.Configuration.ApplicationSettingsBase)typeof(Login).Assembly.GetType("DiversityCollection_CYLAVAN.Properties.Settings")
                 .GetProperty("Default").GetValue(null);
             settings["User"] = "";
