@@ -137,9 +137,9 @@ namespace DiversityCollection_CYLAVAN
                 try
                 {
                     sqlCommand.CommandText = "SELECT [LastUpdatedWhen] FROM [DiversityCollectionCache_IxreZa].[dbo].[ProjectPublished] P where P.ProjectID = 966";
-                    // This appends to the label text, so it must run only once. The button is
-                    // disabled at the end of this handler.
-                    labelLastUpdate.Text += sqlCommand.ExecuteScalar().ToString();
+                    // The date follows the label's text "Letzter Transfer: ", also when the
+                    // startup load has already added one.
+                    labelLastUpdate.Text = "Letzter Transfer: " + sqlCommand.ExecuteScalar().ToString();
 
                     sqlCommand.CommandText = "SELECT COUNT(*) FROM [DiversityCollectionCache_IxreZa].[Project_BFLportal03coll].[CacheIdentificationUnit]";
                     this.labelCacheDBNachweis.Text = sqlCommand.ExecuteScalar().ToString();
@@ -455,8 +455,10 @@ namespace DiversityCollection_CYLAVAN
         /// <param name="e">The e<see cref="EventArgs"/></param>
         private void checkBoxExportSammler_CheckedChanged(object sender, EventArgs e)
         {
-            // Clearing the cache makes the next TableList access follow the new checkbox state.
+            // Clearing the caches makes the next TableList and Tables access follow the new
+            // checkbox state.
             this._TableList = null;
+            this._Tables = null;
         }
 
         /// <summary>
@@ -468,6 +470,7 @@ namespace DiversityCollection_CYLAVAN
         {
             // Same reset as for the Sammler checkbox.
             _TableList = null;
+            _Tables = null;
         }
 
         /// <summary>
@@ -479,6 +482,7 @@ namespace DiversityCollection_CYLAVAN
         {
             // Same reset as for the Sammler checkbox.
             _TableList = null;
+            _Tables = null;
         }
 
         /// <summary>
@@ -554,6 +558,7 @@ namespace DiversityCollection_CYLAVAN
                         MessageBox.Show(TableKeyValue.Key + " does not exist");
                         continue;
                     }
+                    DBtable = DBtable ?? SQLiteDatabase(TableKeyValue.Key);
 
                     SortedDictionary<int, int> Ranges = new SortedDictionary<int, int>();
                     this.labelSQLiteTransferStep.Text = "Getting Part tables for " + TableKeyValue.Key;
@@ -722,11 +727,12 @@ namespace DiversityCollection_CYLAVAN
                     if (int.Parse(sqlCommand.ExecuteScalar().ToString()) > MaxRows)
                     {
                         iAdd = RangeValues.Key;
+                        sqlCommand.Dispose();
                         break;
                     }
                     sqlCommand.Dispose();
                 }
-                if (iAdd > 0)
+                if (iAdd >= 0)
                 {
                     // Integer midpoint. Take ids 1 to 1,200,000 with MaxRows 500,000: the seed is
                     // 1–1,200,001 and the split is 600,001, giving 1–600,000 and

@@ -118,15 +118,21 @@ namespace DiversityCollection_CYLAVAN.Tests
         public void ExportWritesAFileOfPartTablesPerTable()
         {
             string folder = Path.Combine(CYLAVAN.ExportDirectory, "Export");
+            string sammler = Path.Combine(folder, "CYLAVAN_SAMMLER.sqlite");
+            File.Delete(sammler);
             Ui.Run(() =>
             {
                 FormCYLAVAN main = Open();
                 Ui.Get<CheckBox>(main, "checkBoxExportSammler").Checked = false;
                 Ui.Click(main, "buttonExport");
                 Assert.EndsWith(" to " + folder, Ui.Get<Label>(main, "labelSQLiteTransferStep").Text);
+                Assert.False(File.Exists(sammler));
+                // A box checked after an export counts for the next one.
+                Ui.Get<CheckBox>(main, "checkBoxExportSammler").Checked = true;
+                Ui.Click(main, "buttonExport");
             });
-            Assert.StartsWith("Data exported", Assert.Single(Ui.Messages));
-            foreach (string table in new[] { "NACHWEIS", "FUNDORT" })
+            Assert.Equal(2, Ui.Messages.Count(m => m.StartsWith("Data exported")));
+            foreach (string table in new[] { "NACHWEIS", "FUNDORT", "SAMMLER" })
             {
                 string file = Path.Combine(folder, "CYLAVAN_" + table + ".sqlite");
                 Assert.Equal(Ui.Count(table).ToString(), Ui.ReadSQLite(file, "SELECT count(*) FROM " + table + "_01").Single());
