@@ -143,8 +143,9 @@ namespace DiversityCollection_CYLAVAN.Selneno
                                             if (colDef.Value != null)
                                             {
                                                 // Only bit, tinyint and int are mapped to INT in
-                                                // TableColumns, so only those columns are read with
-                                                // GetInt32. Every other column is read as a string.
+                                                // TableColumns, so only those columns are converted
+                                                // to Int32. Every other column is handed over as the
+                                                // reader gives it and stored in its TEXT column.
                                                 if (colDef.Value == "INT")
                                                 {
                                                     if (r.IsDBNull(colCount))
@@ -153,7 +154,7 @@ namespace DiversityCollection_CYLAVAN.Selneno
                                                     }
                                                     else
                                                     {
-                                                        cmdS.Parameters.AddWithValue(colDef.Key, r.GetInt32(colCount));
+                                                        cmdS.Parameters.AddWithValue(colDef.Key, Convert.ToInt32(r.GetValue(colCount)));
                                                     }
                                                 }
                                                 else
@@ -164,7 +165,7 @@ namespace DiversityCollection_CYLAVAN.Selneno
                                                     }
                                                     else
                                                     {
-                                                        cmdS.Parameters.AddWithValue(colDef.Key, r.GetString(colCount));
+                                                        cmdS.Parameters.AddWithValue(colDef.Key, r.GetValue(colCount));
                                                     }
                                                 }
                                             }

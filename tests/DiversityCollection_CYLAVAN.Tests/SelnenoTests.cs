@@ -115,12 +115,23 @@ namespace DiversityCollection_CYLAVAN.Tests
                 Ui.Get<ComboBox>(form, "comboBoxExportTable").Text = "Selneno";
                 Ui.Click(form, "buttonSelnenoExport");
                 Ui.Click(form, "buttonSelnenoExport");
+                // A table typed into the box goes with all its columns: bit and datetime ones too.
+                foreach (string table in new[] { "CYLAVAN_Selneno", "Selneno_LastChange" })
+                {
+                    Ui.Get<ComboBox>(form, "comboBoxExportTable").Text = table;
+                    Ui.Click(form, "buttonSelnenoExport");
+                }
             });
             int rows = Ui.Count("Selneno");
-            Assert.Equal(new[] { "Please select a table", rows + " rows exported", rows + " rows exported" }, Ui.Messages);
+            Assert.Equal(new[] { "Please select a table", rows + " rows exported", rows + " rows exported",
+                Ui.Count("CYLAVAN_Selneno") + " rows exported", Ui.Count("Selneno_LastChange") + " rows exported" }, Ui.Messages);
             Assert.Equal(new[] { rows.ToString() }, Ui.ReadSQLite(file, "SELECT count(*) FROM Selneno"));
             Assert.Equal(Ui.Query("SELECT Art_ID, Gattung, CAST(saP AS int) FROM Selneno ORDER BY ID").Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)),
                 Ui.ReadSQLite(file, "SELECT Art_ID, Gattung, saP FROM Selneno ORDER BY ID"));
+            Assert.Equal(Ui.Query("SELECT Art_ID, CAST(saP AS int), CAST(Ausgabesperre AS int) FROM CYLAVAN_Selneno ORDER BY Art_ID").Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)),
+                Ui.ReadSQLite(file, "SELECT Art_ID, saP, Ausgabesperre FROM CYLAVAN_Selneno ORDER BY Art_ID"));
+            Assert.Equal(Ui.Query("SELECT Tabelle, LastChange FROM Selneno_LastChange ORDER BY Tabelle").Rows.Cast<DataRow>().Select(r => r[0] + "|" + ((System.DateTime)r[1]).ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF")),
+                Ui.ReadSQLite(file, "SELECT Tabelle, LastChange FROM Selneno_LastChange ORDER BY Tabelle"));
         }
 
         [Fact]
