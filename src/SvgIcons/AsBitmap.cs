@@ -22,6 +22,7 @@ namespace DiversityCollection_CYLAVAN.SvgIcons
             TK
         }
         static Dictionary<Icon, Bitmap> _bitmaps;
+        static int _size;
 
         public AsBitmap() { }
 
@@ -33,9 +34,10 @@ namespace DiversityCollection_CYLAVAN.SvgIcons
         /// <returns>Requestet bitmap or null</returns>
         public static Bitmap BitmapFromSvg(Icon icon, int size = 16)
         {
-            if (_bitmaps == null)
+            if (_bitmaps == null || _size != size)
             {
-                // Create the bitmap collection
+                // Create the bitmap collection at the asked size
+                _size = size;
                 _bitmaps = new Dictionary<Icon, Bitmap>();
                 Type type = typeof(Icon);
                 foreach (Icon i in Enum.GetValues(type))
