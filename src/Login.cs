@@ -14,7 +14,7 @@ namespace DiversityCollection_CYLAVAN
     {
         static string _PW;
         static string _User;
-        static bool _IsTrused = false;
+        static bool _IsTrusted = false;
         static SqlCredential _SqlCredentials;
         /// <summary>
         /// Tests if user has access to the chache database
@@ -52,7 +52,7 @@ namespace DiversityCollection_CYLAVAN
                         {
                             try
                             {
-                                string res = command.ExecuteScalar().ToString();
+                                command.ExecuteScalar();
                                 // This is reached only after the probe query returned, so a
                                 // session connection never exists for an account that failed the
                                 // test.
@@ -88,7 +88,7 @@ namespace DiversityCollection_CYLAVAN
                 SqlConnection conn = null;
                 if (_Connection != null)
                 {
-                    if (_IsTrused)
+                    if (_IsTrusted)
                     {
                         conn = new SqlConnection(_Connection.ConnectionString);
                         conn.Open();
@@ -117,11 +117,11 @@ namespace DiversityCollection_CYLAVAN
                     // stored credentials.
                     _Connection = new SqlConnection(Properties.Settings.Default.DiversityCollectionCacheCYLAVANConnectionString + ";Trusted_Connection=True;");
                     _Connection.Open();
-                    string res = new SqlCommand(test, _Connection).ExecuteScalar().ToString();
+                    new SqlCommand(test, _Connection).ExecuteScalar();
                     LoginOK = true;
                     // This flag makes the SqlConnection getter hand out copies of this
                     // connection's string.
-                    _IsTrused = true;
+                    _IsTrusted = true;
                 }
                 catch (Exception ex)
                 {
@@ -147,7 +147,7 @@ namespace DiversityCollection_CYLAVAN
                     }
                     // SqlCredential accepts only a read-only SecureString.
                     pw.MakeReadOnly();
-                    _SqlCredentials = new SqlCredential(_User, (SecureString)pw);
+                    _SqlCredentials = new SqlCredential(_User, pw);
                     _PW = null;//Drop reference to the plain password
                 }
                 return _SqlCredentials;
