@@ -32,10 +32,9 @@ namespace DiversityCollection_CYLAVAN.Selneno
             try
             {
                 // Dokumentation online
-                string itisHelp = @"https://manual.example/docs/selneno/index.html";
-                Uri uriT = new Uri(itisHelp);
+                string selnenoHelp = @"https://manual.example/docs/selneno/index.html";
                 // UseShellExecute is needed so that the link opens in the default browser.
-                Process.Start(new ProcessStartInfo(itisHelp) { UseShellExecute = true });
+                Process.Start(new ProcessStartInfo(selnenoHelp) { UseShellExecute = true });
 
             }
             catch (Exception ex)
@@ -166,8 +165,7 @@ namespace DiversityCollection_CYLAVAN.Selneno
                     catch { }
                     System.Data.Common.DbCommand Command = new SqlCommand("SELECT COUNT(*) FROM " + T, con);
                     Command.CommandTimeout = 0;
-                    var C = await Command.ExecuteScalarAsync();
-                    var result = C;
+                    var result = await Command.ExecuteScalarAsync();
                     // The table lists are counted in parallel, so the lines appear in the order
                     // the counts finish, not in list order. The label may only be changed on the
                     // UI thread, hence Invoke.
