@@ -56,18 +56,17 @@ namespace DiversityCollection_CYLAVAN.Selneno
                         {
                             // Reading SQLiteDatabaseDirectory creates the export folder if needed,
                             // so the file can be opened or created inside it.
-                            string DatabasePwd = Path.Combine(SQLiteDatabaseDirectory, "sqlite" + ".db");
-                            using (var SQLiteConnection = new SqliteConnection("Data Source=" + DatabasePwd))
+                            string DatabasePath = Path.Combine(SQLiteDatabaseDirectory, "sqlite.db");
+                            using (var SQLiteConnection = new SqliteConnection("Data Source=" + DatabasePath))
                             {
                                 SQLiteConnection.Open();
 
                                 bool TableExists = false;
-                                string TableName = Table;
                                 using (var sql = new SqliteCommand(
                                     "SELECT name FROM sqlite_master WHERE type='table' "
                                     + "AND name=@TableName;", SQLiteConnection))
                                 {
-                                    sql.Parameters.AddWithValue("@TableName", (object)TableName ?? DBNull.Value);
+                                    sql.Parameters.AddWithValue("@TableName", (object)Table ?? DBNull.Value);
                                     using (var sqlR = sql.ExecuteReader())
                                     {
                                         // HasRows is enough here because only existence matters,
