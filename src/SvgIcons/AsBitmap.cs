@@ -39,8 +39,7 @@ namespace DiversityCollection_CYLAVAN.SvgIcons
                 // Create the bitmap collection at the asked size
                 _size = size;
                 _bitmaps = new Dictionary<Icon, Bitmap>();
-                Type type = typeof(Icon);
-                foreach (Icon i in Enum.GetValues(type))
+                foreach (Icon i in Enum.GetValues(typeof(Icon)))
                 {
                     Bitmap bitmap = BitmapFromSvg(i.ToString(), size);
                     // An icon whose file is missing or fails to render is left out, so lookups for
