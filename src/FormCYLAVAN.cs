@@ -73,7 +73,7 @@ namespace DiversityCollection_CYLAVAN
         /// </summary>
         private void initForm()
         {
-            this.Text += " - " + Application.ProductVersion.ToString();
+            this.Text += " - " + Application.ProductVersion;
 
             if (Login.Connection != null)
             {
