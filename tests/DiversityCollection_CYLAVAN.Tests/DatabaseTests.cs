@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DiversityCollection_CYLAVAN.Tests
 {
-    /// <summary>The rules of the SQLite export that jobs 7 and 8 rest on.</summary>
+    /// <summary>The rules of the SQLite export that the main window's export rests on.</summary>
     public class DatabaseTests : InterfaceExport
     {
         readonly List<int> _Progress = new List<int>();

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace DiversityCollection_CYLAVAN.Tests
 {
-    /// <summary>Jobs 16 and 17: F1 help and the icons.</summary>
+    /// <summary>F1 help and the icons.</summary>
     public class HelpTests
     {
         static void Press(Form form, Keys key)

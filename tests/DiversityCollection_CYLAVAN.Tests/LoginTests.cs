@@ -3,7 +3,7 @@ using Xunit;
 
 namespace DiversityCollection_CYLAVAN.Tests
 {
-    /// <summary>Job 1: the login dialog that the main window opens.</summary>
+    /// <summary>The login dialog that the main window opens.</summary>
     public class LoginTests
     {
         /// <summary>Types into the login dialog and presses OK, once the window is idle.</summary>

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace DiversityCollection_CYLAVAN.Tests
 {
-    /// <summary>Jobs 2 to 9: the main window against the stand-in.</summary>
+    /// <summary>The main window against the stand-in.</summary>
     public class MainWindowTests
     {
         /// <summary>The main window as the program shows it, behind the login.</summary>

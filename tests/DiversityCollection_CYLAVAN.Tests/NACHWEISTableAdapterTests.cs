@@ -7,7 +7,7 @@ using Xunit;
 
 namespace DiversityCollection_CYLAVAN.Tests
 {
-    /// <summary>Job 10: Insert, Update and Delete of NACHWEISTableAdapter on the server.</summary>
+    /// <summary>Insert, Update and Delete of NACHWEISTableAdapter on the server.</summary>
     public class NACHWEISTableAdapterTests
     {
         readonly NACHWEISTableAdapter _Adapter = new NACHWEISTableAdapter();

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace DiversityCollection_CYLAVAN.Tests
 {
-    /// <summary>Jobs 11 to 15: the Selneno window against the stand-in.</summary>
+    /// <summary>The Selneno window against the stand-in.</summary>
     public class SelnenoTests
     {
         /// <summary>Where the Selneno window exports</summary>
